@@ -1,0 +1,8 @@
+namespace DordeNor.Documents
+{
+    internal struct DocumentViewItem
+    {
+        public document Document;
+        public bool IsDefaultDocument;
+    }
+}

@@ -1,0 +1,10 @@
+using DordeNor.Documents;
+
+namespace DordeNor.Documents
+{
+    public interface IDataPageRetriever
+    {
+        CacheObjectItem SupplyPageOfData(int lowerPageBoundary, int rowsPerPage);
+        int RowCount { get; }
+    }
+}

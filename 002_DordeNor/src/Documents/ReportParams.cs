@@ -1,0 +1,8 @@
+namespace DordeNor.Documents
+{
+    public struct ReportParams
+    {
+        public string name;
+        public int value;
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Data;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+
+namespace KLADR {
+    public class ImportKladr {
+        private string dbConnectionString;
+        private string sqlConnectionString;
+        private OleDbConnection dbConnection;
+        private SqlConnection sqlConnection;
+
+        /// <summary>
+        /// Setting this opens the connection at once, so it must be set before import() is called.
+        /// </summary>
+        public String DbConnectionString {
+            get { return dbConnectionString; }
+            set {
+                dbConnectionString = value;
+                dbConnection = new OleDbConnection(dbConnectionString);
+                dbConnection.Open();
+            }
+        }
+
+        public String SqlConnectionString {
+            get { return sqlConnectionString; }
+            set {
+                sqlConnectionString = value;
+                sqlConnection = new SqlConnection(sqlConnectionString);
+                sqlConnection.Open();
+            }
+        }
+
+        /// <summary>
+        /// Each step empties its target table and refills it, so running this again replaces the
+        /// data rather than adding to it.
+        /// </summary>
+        public void import() {
+            importAltnames();
+            importDoma();
+            importFlat();
+            importSocrbase();
+            importStreet();
+            importKladr();
+        }
+
+        private void importProc(string table, string parameters) {
+            string commandText, commandText2;
+            // This is the SELECT on the source; the next string is the DELETE on the target.
+            string delSql = string.Format("SELECT {0} FROM {1}", parameters, table);
+            string selSql = string.Format("DELETE FROM kladr.{0}", table);
+            string[] pars = parameters.Split(',');
+            StringBuilder paramList1 = new StringBuilder();
+            StringBuilder paramList2 = new StringBuilder();
+            foreach (string par in pars) {
+                paramList1.Append(string.Format("@{0},", par.Trim()));
+                // The brackets let column names such as index, which are reserved in T-SQL, be
+                // used.
+                paramList2.Append(string.Format("[{0}],", par.Trim()));
+            }
+            // Drops the trailing comma; for "a, b" this gives "@a,@b" and "[a],[b]".
+            paramList1.Remove(paramList1.Length - 1, 1);
+            paramList2.Remove(paramList2.Length - 1, 1);
+            string insSql = string.Format("INSERT INTO kladr.{0} ({1}) VALUES ({2})", table, paramList2.ToString(), paramList1.ToString());
+
+            OleDbCommand oleDbSelectCommand = new OleDbCommand(delSql, dbConnection);
+            oleDbSelectCommand.CommandType = CommandType.Text;
+            OleDbDataReader oleDbReader = oleDbSelectCommand.ExecuteReader();
+
+            SqlCommand sqlDelCommand = new SqlCommand(selSql, sqlConnection);
+            sqlDelCommand.CommandType = CommandType.Text;
+            sqlDelCommand.ExecuteNonQuery();
+
+            SqlCommand sqlCommand = new SqlCommand(insSql, sqlConnection);
+            sqlCommand.CommandType = CommandType.Text;
+
+            Encoding cp866 = Encoding.GetEncoding(866);
+            Encoding cp1251 = Encoding.GetEncoding(1251);
+            Encoding Unicode = Encoding.Unicode;
+
+            // Every value is sent as a string, whatever the column type.
+            while (oleDbReader.Read()) {
+                sqlCommand.Parameters.Clear();
+                for (int i = 0; i < oleDbReader.FieldCount; i++) {
+                    commandText = oleDbReader[i].ToString();
+                    commandText2 = commandText;
+                    // The reader decodes DOS bytes as 1251. Encoding back to 1251 recovers those
+                    // bytes, which are then read as 866.
+                    byte[] bytes1251_to_866 = Encoding.Convert(cp866, Unicode, cp1251.GetBytes(commandText));
+                    char[] chars866_to_unicode = new char[Unicode.GetCharCount(bytes1251_to_866, 0, bytes1251_to_866.Length)];
+                    Unicode.GetChars(bytes1251_to_866, 0, bytes1251_to_866.Length, chars866_to_unicode, 0);
+                    commandText2 = new string(chars866_to_unicode);
+                    // The source column name must match an entry in the parameter list, or the
+                    // name will not match the INSERT.
+                    sqlCommand.Parameters.AddWithValue(string.Format("@{0}", oleDbReader.GetName(i)), commandText2);
+                }
+                sqlCommand.ExecuteNonQuery();
+            }
+        }
+
+        private void importAltnames() {
+            importProc("altnames", "oldcode, newcode, level");
+        }
+
+        private void importDoma() {
+            importProc("doma", "name,korp,socr,code,index,gninmb,uno,ocatd");
+        }
+
+        private void importFlat() {
+            importProc("flat", "name,code,index,gninmb,uno,np");
+        }
+
+        private void importKladr() {
+            importProc("kladr", "name,socr,code,index,gninmb,uno,ocatd,status");
+        }
+
+        private void importSocrbase() {
+            importProc("socrbase", "level,scname,socrname,kod_t_st");
+        }
+
+        private void importStreet() {
+            importProc("street", "name,socr,code,index,gninmb,uno,ocatd");
+        }
+    }
+}
