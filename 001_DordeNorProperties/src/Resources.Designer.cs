@@ -155,6 +155,31 @@ namespace DordeNor.Properties {
             }
         }
 
+        internal static string DataSaved {
+            get {
+                return ResourceManager.GetString("DataSaved", resourceCulture);
+            }
+        }
+
+        internal static string ReportLoadError {
+            get {
+                return ResourceManager.GetString("ReportLoadError", resourceCulture);
+            }
+        }
+
+        internal static System.Drawing.Bitmap SEARCHCL {
+            get {
+                object obj = ResourceManager.GetObject("SEARCHCL", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static string TransferSuccessfull {
+            get {
+                return ResourceManager.GetString("TransferSuccessfull", resourceCulture);
+            }
+        }
+
         internal static string WrongUser {
             get {
                 return ResourceManager.GetString("WrongUser", resourceCulture);

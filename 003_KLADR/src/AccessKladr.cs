@@ -10,7 +10,7 @@ namespace KLADR
         {
             // Defaults to the connection string from application settings; callers may overwrite
             // it before any lookup.
-            SqlConnectionString = KLADR.Properties.Settings.Default.kladrConnectionString;
+            SqlConnectionString = global::KLADR.Properties.Settings.Default.kladrConnectionString;
         }
 
         public string SqlConnectionString { get; set; }

@@ -56,7 +56,7 @@ namespace DordeNor.Documents
 				(a.id_person == b.id_person)
 				 && (a.date == b.last_date)
 			select a.id_person;
-			System.Linq.IEnumerable<person> persons;
+			IEnumerable<person> persons;
 			persons = from a in db.persons
 			from sel in 
 				selPersonsInDepartment

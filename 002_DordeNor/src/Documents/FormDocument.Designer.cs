@@ -964,7 +964,7 @@ namespace DordeNor.Documents {
             // toolStripButton1
             // 
             this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButton1.Image = global::DordeNor.Documents.Properties.Resources.SEARCHCL;
+            this.toolStripButton1.Image = global::DordeNor.Properties.Resources.SEARCHCL;
             this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.Size = new System.Drawing.Size(23, 22);

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data.Linq;
-using Microsoft.Reporting.WinForms;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using KLADR;
-using DordeNor.Classes;
 
 namespace DordeNor.Documents
 {

@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Starts the program: PostgreSQL and the SQL Server stand-in (stubs/), then the program under Mono.
+set -eo pipefail
+cd "$(dirname "$0")"
+source stubs/start.sh
+dotnet build 002_DordeNor/DordeNor.csproj -nologo -v q 2>&1 | grep -E "error|Elapsed" || true
+exec mono 002_DordeNor/bin/Debug/net48/DordeNor.exe
