@@ -43,8 +43,9 @@ namespace KLADR {
         /// The caller reads KladrCode and KladrAddr only when the dialog returns OK.
         /// </summary>
         private void buttonSave_Click(object sender, EventArgs e){
+            // Setting the result closes the modal dialog. Close() is not called: under Mono it validates every
+            // field again, and validating the region clears the levels below it.
             DialogResult = DialogResult.OK;
-            Close();
         }
 
         private void buttonCancel_Click(object sender, EventArgs e) {

@@ -24,10 +24,15 @@ static class Program
         if (Logging) lock (Pg) Console.Error.WriteLine($"{DateTime.Now:HH:mm:ss.fff} {s}");
     }
 
-    static void Main()
+    static void Main(string[] args)
     {
         AppContext.SetSwitch("Npgsql.EnableSqlRewriting", false);
         Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+        if (args.Length == 2)
+        {
+            Script(args[0], args[1]);
+            return;
+        }
         int port = int.Parse(Environment.GetEnvironmentVariable("SQLSTUB_PORT") ?? "1433");
         var l = new TcpListener(IPAddress.Loopback, port);
         l.Start();
@@ -56,6 +61,26 @@ static class Program
                 u.Send([5, (byte)s.Length, (byte)(s.Length >> 8), .. s], ep);
             }
             catch (SocketException) { }
+    }
+
+    /// <summary>Creates a catalog that does not exist yet and runs a T-SQL script in it, as SQL Server would.</summary>
+    static void Script(string db, string file)
+    {
+        using (var m = Open("master"))
+        {
+            using (var k = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = $1", m) { Parameters = { new() { Value = PgName(db) } } })
+                if (k.ExecuteScalar() != null) return;
+            Run(m, $"CREATE DATABASE [{db}]");
+        }
+        using var c = Open(db);
+        Run(c, File.ReadAllText(file));
+        Console.WriteLine($"{db} created from {file}");
+    }
+
+    static void Run(NpgsqlConnection c, string text)
+    {
+        foreach (var s in TSql.Split(text))
+            using (var k = new NpgsqlCommand(TSql.Rewrite(s, out _), c)) k.ExecuteNonQuery();
     }
 
     public static string PgName(string db)
