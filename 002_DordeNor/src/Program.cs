@@ -8,7 +8,7 @@ namespace DordeNor
         /// <summary>
         /// Рабочая дата
         /// </summary>
-        public static DateTime gWorkDate = DateTime.Today;
+        public static DateTime gWorkDate = DateTime.Now;
 
         /// <summary>
         /// Текущий вид документа
@@ -20,6 +20,15 @@ namespace DordeNor
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Documents.FormSelectUser formSelectUser = new Documents.FormSelectUser();
+            if (formSelectUser.ShowDialog() == DialogResult.OK)
+            {
+                Application.Run(new Documents.FormDocument(formSelectUser.IdUser, formSelectUser.IdDepartment));
+            }
+            else
+            {
+                Application.Run(new Documents.FormDocument());
+            }
         }
     }
 }

@@ -638,7 +638,7 @@ namespace DordeNor.Documents {
             // 
             // LocalIDTextBox
             // 
-            this.LocalIDTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "local_id", true));
+            this.LocalIDTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "local_id", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.LocalIDTextBox.Location = new System.Drawing.Point(212, 20);
             this.LocalIDTextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.LocalIDTextBox.Name = "LocalIDTextBox";
@@ -657,7 +657,7 @@ namespace DordeNor.Documents {
             // 
             // dateDateTimePicker
             // 
-            this.dateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.documentBindingSource, "date", true));
+            this.dateDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.documentBindingSource, "date", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, System.DateTime.Today));
             this.dateDateTimePicker.Location = new System.Drawing.Point(212, 60);
             this.dateDateTimePicker.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.dateDateTimePicker.Name = "dateDateTimePicker";
@@ -666,7 +666,7 @@ namespace DordeNor.Documents {
             // 
             // textBoxAddress
             // 
-            this.textBoxAddress.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "address", true));
+            this.textBoxAddress.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "address", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBoxAddress.Location = new System.Drawing.Point(60, 395);
             this.textBoxAddress.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.textBoxAddress.Multiline = true;
@@ -676,7 +676,7 @@ namespace DordeNor.Documents {
             // 
             // descriptionTextBox
             // 
-            this.descriptionTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "description", true));
+            this.descriptionTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "description", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.descriptionTextBox.Location = new System.Drawing.Point(60, 274);
             this.descriptionTextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.descriptionTextBox.Multiline = true;
@@ -686,7 +686,7 @@ namespace DordeNor.Documents {
             // 
             // enterpriseTextBox
             // 
-            this.enterpriseTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "enterprise", true));
+            this.enterpriseTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "enterprise", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.enterpriseTextBox.Location = new System.Drawing.Point(60, 155);
             this.enterpriseTextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.enterpriseTextBox.Multiline = true;
@@ -696,7 +696,7 @@ namespace DordeNor.Documents {
             // 
             // numberTextBox
             // 
-            this.numberTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "number", true));
+            this.numberTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.documentBindingSource, "number", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numberTextBox.Location = new System.Drawing.Point(212, 95);
             this.numberTextBox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.numberTextBox.Name = "numberTextBox";
