@@ -17,14 +17,22 @@ public class DirectoryFormsTests
     }
 
     /// <summary>
+    /// Кнопка "Добавить"; возвращает добавленную строку
+    /// </summary>
+    static object Add(Form form)
+    {
+        var rows = Rows(form);
+        form.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+        return rows.Current;
+    }
+
+    /// <summary>
     /// Добавляет строку в форме, сохраняет и сравнивает её с прочитанной вновь открытой формой (новый контекст БД)
     /// </summary>
     static T EnterAndReopen<T>(Func<FormTableList> open, Action<T> fill, Func<T, object> values)
     {
         var form = open();
-        var rows = Rows(form);
-        rows.AddNew();
-        var row = (T)rows.Current;
+        var row = (T)Add(form);
         fill(row);
         form.Save();
         form.Close();
@@ -45,6 +53,19 @@ public class DirectoryFormsTests
         EnterAndReopen<person_department>(() => new FormPersonDepartment(), pd => { pd.id_person = person.id_person; pd.id_department = department.id_department; pd.date = new DateTime(2024, 3, 1); }, pd => (pd.id_person, pd.id_department, pd.date));
         EnterAndReopen<description>(() => new FormDescription(), d => d.description1 = "Входящий", d => d.description1);
         EnterAndReopen<kindDocument>(() => new FormKindDocuments(), k => k.kind_document = "Письмо", k => k.kind_document);
+    }
+
+    [Fact]
+    public void RowDeletedBeforeSaveIsNotSaved()
+    {
+        TestDatabase.Empty();
+        var form = new FormDepartmentList();
+        ((department)Add(form)).name = "Канцелярия";
+        ((department)Add(form)).name = "Архив";
+        Rows(form).RemoveAt(1);
+        form.Save();
+        form.Close();
+        Assert.Equal("Канцелярия", new MapTestLinqDataContext().departments.Single().name);
     }
 
     [Fact]

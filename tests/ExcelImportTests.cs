@@ -18,7 +18,8 @@ public class ExcelImportTests
         db.SubmitChanges();
         DordeNor.Program.gKindDocument = kind.id;
 
-        Assert.Equal("Сохранено документов: 2\nПропущены:\nстрока 3: неверная дата «32.13.2024»", FormExcelImport.Import(Xlsx(), p.id_person));
+        // строка 4 пустая, в строке 5 внутренний номер длиннее столбца
+        Assert.StartsWith("Сохранено документов: 2\nПропущены:\nстрока 3: неверная дата «32.13.2024»\nстрока 5: ", FormExcelImport.Import(Xlsx(), p.id_person));
 
         var docs = ClassWorkWithDB.getListDocument(db, p.id_person, DateTime.Now, kind.id).OrderBy(d => d.local_id).ToList();
         Assert.Equal(new DateTime?[] { new DateTime(2024, 3, 5), new DateTime(2024, 3, 6) }, docs.Select(d => d.date));

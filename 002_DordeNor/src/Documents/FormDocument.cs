@@ -326,6 +326,7 @@ namespace DordeNor.Documents
             try
             {
                 documentBindingSource.AddNew();
+                documentBindingSource.MoveLast();
                 CurrentDocument = (documentBindingSource.Current as document);
                 CurrentDocument.date = DateTime.Now;
                 CurrentDocument.description = "";

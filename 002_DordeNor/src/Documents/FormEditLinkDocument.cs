@@ -55,6 +55,12 @@ namespace DordeNor.Documents
 
         private void FormEditLinkDocument_Load(object sender, EventArgs e)
         {
+            if (CurrentDocument.id_document == 0)
+            {
+                MessageBox.Show("Сначала сохраните документ.");
+                Close();
+                return;
+            }
             Text += " " + DocumentText(CurrentDocument);
             listBoxDocuments.DataSource = DataContext.document.Where(d => d.id_document != CurrentDocument.id_document).OrderBy(d => d.date).ToList();
             FillLinks();

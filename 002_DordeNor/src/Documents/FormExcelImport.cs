@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ExcelDataReader;
 
@@ -31,6 +32,8 @@ namespace DordeNor.Documents
                 reader.Read();
                 for (int row = 2; reader.Read(); row++)
                 {
+                    if (Enumerable.Range(0, 6).All(i => reader.GetValue(i) == null))
+                        continue;
                     object value = reader.GetValue(2);
                     DateTime date;
                     if (value is DateTime)
@@ -50,10 +53,18 @@ namespace DordeNor.Documents
                         description = Convert.ToString(reader.GetValue(5)),
                         id_kindDocument = Program.gKindDocument
                     };
-                    db.document.InsertOnSubmit(doc);
-                    db.SubmitChanges();
-                    ClassWorkWithDB.TransferDocument(db, doc.id_document, id_person, DateTime.Now, "Первичный ввод в систему");
-                    stored++;
+                    try
+                    {
+                        db.document.InsertOnSubmit(doc);
+                        db.SubmitChanges();
+                        ClassWorkWithDB.TransferDocument(db, doc.id_document, id_person, DateTime.Now, "Первичный ввод в систему");
+                        stored++;
+                    }
+                    catch (Exception ex)
+                    {
+                        skipped += "\nстрока " + row + ": " + ex.Message;
+                        db = new MapTestLinqDataContext();
+                    }
                 }
             }
             return "Сохранено документов: " + stored + (skipped.Length > 0 ? "\nПропущены:" + skipped : "");

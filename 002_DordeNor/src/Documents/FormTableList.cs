@@ -81,6 +81,8 @@ namespace DordeNor.Documents
         {
             Rows.AddNew();
             InitRow(Rows.Current);
+            // строка сразу вносится в контекст: иначе удаление её до сохранения не отменяет её вставку
+            Rows.EndCurrentEdit();
         }
 
         private void saveToolStripButton_Click(object sender, EventArgs e)
