@@ -9,7 +9,7 @@ if [ -z "$DISPLAY" ]; then
   pgrep -f "Xvfb $DISPLAY" >/dev/null || (Xvfb $DISPLAY -screen 0 1280x1024x24 >/dev/null 2>&1 &)
   sleep 1
 fi
-dotnet build tests/Tests.csproj -nologo -v q 2>&1 | grep -E "error|Warn|Elapsed" || true
+dotnet build tests/Tests.csproj -nologo -v q > /tmp/tests-build.log 2>&1 || { grep -E "error" /tmp/tests-build.log; exit 1; }
 cd tests/bin/Debug/net48
 set +e
 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe Tests.dll -noappdomain "$@" | tee /tmp/xunit.out
