@@ -16,8 +16,6 @@ namespace KLADR
             InitializeComponent();
         }
 
-        public event EventHandler AddressChanged;
-
         public string SqlConnectionString
         {
             get { return kladr.SqlConnectionString; }
@@ -38,10 +36,6 @@ namespace KLADR
         {
             kladr.InteractiveEdit();
             textBoxAddress.Text = kladr.Address;
-            if (AddressChanged != null)
-            {
-                AddressChanged(this, EventArgs.Empty);
-            }
             Binding binding = DataBindings["Address"];
             if (binding != null)
             {
