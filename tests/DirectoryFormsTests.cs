@@ -48,9 +48,10 @@ public class DirectoryFormsTests
     {
         TestDatabase.Empty();
         var department = EnterAndReopen<department>(() => new FormDepartmentList(), d => d.name = "Канцелярия", d => d.name);
-        EnterAndReopen<post>(() => new FormPostList(), p => { p.name = "Начальник"; p.chief = true; }, p => (p.name, p.chief));
+        var post = EnterAndReopen<post>(() => new FormPostList(), p => { p.name = "Начальник"; p.chief = true; }, p => (p.name, p.chief));
         var person = EnterAndReopen<person>(() => new FormPersonList(), p => { p.name = "Иванов"; p.login = "ivanov"; p.password = "1"; }, p => (p.name, p.login, p.password));
         EnterAndReopen<person_department>(() => new FormPersonDepartment(), pd => { pd.id_person = person.id_person; pd.id_department = department.id_department; pd.date = new DateTime(2024, 3, 1); }, pd => (pd.id_person, pd.id_department, pd.date));
+        EnterAndReopen<person_post>(() => new FormPersonPost(), pp => { pp.id_person = person.id_person; pp.id_post = post.id_post; pp.date = new DateTime(2024, 3, 1); }, pp => (pp.id_person, pp.id_post, pp.date));
         EnterAndReopen<description>(() => new FormDescription(), d => d.description1 = "Входящий", d => d.description1);
         EnterAndReopen<kindDocument>(() => new FormKindDocuments(), k => k.kind_document = "Письмо", k => k.kind_document);
     }

@@ -261,6 +261,7 @@ namespace DordeNor.Documents {
             this.должностиСотрудниковToolStripMenuItem.Name = "должностиСотрудниковToolStripMenuItem";
             this.должностиСотрудниковToolStripMenuItem.Size = new System.Drawing.Size(208, 22);
             this.должностиСотрудниковToolStripMenuItem.Text = "должности сотрудников";
+            this.должностиСотрудниковToolStripMenuItem.Click += new System.EventHandler(this.должностиСотрудниковToolStripMenuItem_Click);
             // 
             // видыДокументовToolStripMenuItem
             // 

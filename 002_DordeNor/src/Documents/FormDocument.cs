@@ -490,6 +490,16 @@ namespace DordeNor.Documents
             form.Show();
         }
         /// <summary>
+        /// Вызов формы поправочника "Должности сотрудников"
+        /// </summary>
+        /// <param name="sender">Отправитель сообщения</param>
+        /// <param name="e">Аргументы сообщения</param>
+        private void должностиСотрудниковToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormPersonPost form = new FormPersonPost();
+            form.Show();
+        }
+        /// <summary>
         /// Вызов формы поправочника "Описания документов"
         /// </summary>
         /// <param name="sender">Отправитель сообщения</param>
