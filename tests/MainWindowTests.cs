@@ -79,6 +79,32 @@ public class MainWindowTests
     }
 
     [Fact]
+    public void TheLastListedDocumentIsPassedOnAndTheWindowGoesOn()
+    {
+        foreach (var number in new[] { "1", "2" })
+        {
+            var listed = new document { number = number, enterprise = "", description = "", local_id = "", address = "", date = DateTime.Today, id_kindDocument = letter.id };
+            db.document.InsertOnSubmit(listed);
+            db.SubmitChanges();
+            ClassWorkWithDB.TransferDocument(db, listed.id_document, ivanov.id_person, DateTime.Now, "Первичный ввод в систему");
+        }
+        var window = new FormDocument(ivanov.id_person, office.id_department);
+        window.Show();
+        var grid = (DataGridView)window.Controls.Find("person_documentDataGridView", true)[0];
+        grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        var passed = ((document)grid.CurrentRow.DataBoundItem).id_document;
+        ((UserControlSelectUser)window.Controls.Find("userControlSelectUser1", true)[0]).IdUser = petrov.id_person;
+        WhenOpen("MessageBoxForm", f => f.Close());
+
+        ((Button)window.Controls.Find("buttonMove", true)[0]).PerformClick();
+
+        Assert.Equal(1, grid.Rows.Count);
+        Assert.NotEqual(passed, ((document)grid.CurrentRow.DataBoundItem).id_document);
+        window.Close();
+        Assert.Equal(petrov.id_person, new MapTestLinqDataContext().person_documents.OrderByDescending(m => m.datetime).First(m => m.id_document == passed).id_person);
+    }
+
+    [Fact]
     public void TheKindOfDocumentIsChosenFromTheList()
     {
         var select = new FormSelectKindDocument { KindDocument = letter.id };

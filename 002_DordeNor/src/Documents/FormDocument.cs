@@ -160,6 +160,7 @@ namespace DordeNor.Documents
             {
                 Application.DoEvents();
             }
+            documentBindingSource.MoveFirst();
             documentBindingSource.DataSource = queryDocument;
             UserMode = usermode.edit;
             EnableDocumentInfoPanel(UserMode != usermode.notdefined);
@@ -217,6 +218,7 @@ namespace DordeNor.Documents
             {
                 Application.DoEvents();
             }
+            documentBindingSource.MoveFirst();
             documentBindingSource.DataSource = queryDocument;
             UserMode = usermode.edit;
             EnableDocumentInfoPanel(UserMode != usermode.notdefined);
@@ -299,6 +301,7 @@ namespace DordeNor.Documents
             }
             wnd.Close(); wnd = null;
 
+            documentBindingSource.MoveFirst();
             documentBindingSource.DataSource = queryDocument;
             MessageBox.Show(Properties.Resources.TransferSuccessfull);
             if (!checkBoxFix.Checked)
@@ -411,6 +414,7 @@ namespace DordeNor.Documents
                     {
                         Application.DoEvents();
                     }
+                    documentBindingSource.MoveFirst();
                     documentBindingSource.DataSource = queryDocument;
                     wnd.Close();
                     MessageBox.Show(Properties.Resources.DataSaved);
