@@ -35,6 +35,15 @@ public class KladrTests
     }
 
     [Fact]
+    public void AShorterLineKeepsNothingOfTheEarlierOne()
+    {
+        var address = InTula("ТУЛЬСКАЯ ОБЛ,,ТУЛА Г,,СОВЕТСКАЯ УЛ,5,12");
+        address.Address = "ТУЛЬСКАЯ ОБЛ,,ТУЛА Г,,ЛЕНИНА ПР-КТ";
+
+        Assert.Equal("ЛЕНИНА ПР-КТ", address.ToString());
+    }
+
+    [Fact]
     public void AddressesCompareByTheLineAsGiven()
     {
         Assert.Equal(InTula("ТУЛЬСКАЯ ОБЛ,,ТУЛА Г,,ЛЕНИНА ПР-КТ,1"), InTula("ТУЛЬСКАЯ ОБЛ,,ТУЛА Г,,ЛЕНИНА ПР-КТ,1"));

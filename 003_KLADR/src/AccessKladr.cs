@@ -198,7 +198,7 @@ namespace KLADR
                 {
                     kladrDataSet.kladrRow row = ds.kladr.Rows[0] as kladrDataSet.kladrRow;
                     result.name = row.name.Trim();
-                    result.socr = row.socr.Trim();
+                    result.socr = row.socr.Trim().ToUpper();
                     result.code = row.code;
                 }
             }

@@ -513,30 +513,32 @@ namespace KLADR
             string value = "";
             streetItemCode = "";
 
-            FormSelectStreet formSelectKladr = new FormSelectStreet();
-            formSelectKladr.SetText = Caption;
-            formSelectKladr.DataSource = ds;
-
-            // An empty result set shows a message instead of an empty dialog and returns "".
-            if (ds.street.Rows.Count == 0)
+            using (FormSelectStreet formSelectKladr = new FormSelectStreet())
             {
-                MessageBox.Show("Элементов в классификаторе не найдено.");
-                return value;
-            }
+                formSelectKladr.SetText = Caption;
+                formSelectKladr.DataSource = ds;
 
-            if (formSelectKladr.ShowDialog() == DialogResult.OK)
-            {
-                if(formSelectKladr.IsChanged)
+                // An empty result set shows a message instead of an empty dialog and returns "".
+                if (ds.street.Rows.Count == 0)
                 {
-                    textBoxStreetSocr.Text = "";
-                    return formSelectKladr.StreetName;
+                    MessageBox.Show("Элементов в классификаторе не найдено.");
+                    return value;
                 }
-                string addrStreetCode = formSelectKladr.StreetCode;
-                
-                streetItemCode = addrStreetCode.Substring(startPos, Length);
-                value = formSelectKladr.StreetName;
 
-                textBoxStreetSocr.Text = formSelectKladr.StreetSocr;
+                if (formSelectKladr.ShowDialog() == DialogResult.OK)
+                {
+                    if(formSelectKladr.IsChanged)
+                    {
+                        textBoxStreetSocr.Text = "";
+                        return formSelectKladr.StreetName;
+                    }
+                    string addrStreetCode = formSelectKladr.StreetCode;
+                    
+                    streetItemCode = addrStreetCode.Substring(startPos, Length);
+                    value = formSelectKladr.StreetName;
+
+                    textBoxStreetSocr.Text = formSelectKladr.StreetSocr;
+                }
             }
             return value;
         }
@@ -552,26 +554,28 @@ namespace KLADR
 
             try
             {
-                FormSelectKladr formSelectKladr = new FormSelectKladr();
-                formSelectKladr.SetText = Caption;
-                formSelectKladr.DataSource = ds;
+                using (FormSelectKladr formSelectKladr = new FormSelectKladr())
+                {
+                    formSelectKladr.SetText = Caption;
+                    formSelectKladr.DataSource = ds;
 
-                if (ds.kladr.Rows.Count == 0)
-                {
-                    MessageBox.Show("Элементов в классификаторе не найдено.");
-                    return value;
-                }
-                if (formSelectKladr.ShowDialog() == DialogResult.OK)
-                {
-                    if(formSelectKladr.IsChanged)
+                    if (ds.kladr.Rows.Count == 0)
                     {
-                        textBoxKladrSocr.Text = "";
-                        return formSelectKladr.KladrName;
+                        MessageBox.Show("Элементов в классификаторе не найдено.");
+                        return value;
                     }
-                    
-                    kladrItemCode = formSelectKladr.KladrCode.Substring(startPos, Length);
-                    value = formSelectKladr.KladrName;
-                    textBoxKladrSocr.Text = formSelectKladr.KladrSocr;
+                    if (formSelectKladr.ShowDialog() == DialogResult.OK)
+                    {
+                        if(formSelectKladr.IsChanged)
+                        {
+                            textBoxKladrSocr.Text = "";
+                            return formSelectKladr.KladrName;
+                        }
+                        
+                        kladrItemCode = formSelectKladr.KladrCode.Substring(startPos, Length);
+                        value = formSelectKladr.KladrName;
+                        textBoxKladrSocr.Text = formSelectKladr.KladrSocr;
+                    }
                 }
             }
             catch (Exception)
@@ -832,9 +836,8 @@ namespace KLADR
             {
                 value = item.name;
                 textBoxStreetSocr.Text = item.socr;
-                // Stores characters 5..7 of the item code. The pick-list path below instead takes
-                // 4 characters at position 11.
-                streetCode = item.code.Substring(5, 3);
+                // The street part at positions 11..14, as the pick-list path below takes it.
+                streetCode = item.code.Substring(11, 4);
                 return value;
             }
 
@@ -873,7 +876,7 @@ namespace KLADR
             {
                 value = item.name;
                 textBoxStreetSocr.Text = item.socr;
-                streetCode = item.code.Substring(5, 3);
+                streetCode = item.code.Substring(11, 4);
                 return value;
             }
 

@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 
 namespace KLADR {
-    public class ImportKladr {
+    public class ImportKladr : IDisposable {
         private string dbConnectionString;
         private string sqlConnectionString;
         private OleDbConnection dbConnection;
@@ -14,10 +14,12 @@ namespace KLADR {
 
         /// <summary>
         /// Setting this opens the connection at once, so it must be set before import() is called.
+        /// A connection opened by an earlier value is closed; Dispose closes both.
         /// </summary>
         public String DbConnectionString {
             get { return dbConnectionString; }
             set {
+                if (dbConnection != null) dbConnection.Dispose();
                 dbConnectionString = value;
                 dbConnection = new OleDbConnection(dbConnectionString);
                 dbConnection.Open();
@@ -27,15 +29,21 @@ namespace KLADR {
         public String SqlConnectionString {
             get { return sqlConnectionString; }
             set {
+                if (sqlConnection != null) sqlConnection.Dispose();
                 sqlConnectionString = value;
                 sqlConnection = new SqlConnection(sqlConnectionString);
                 sqlConnection.Open();
             }
         }
 
+        public void Dispose() {
+            if (dbConnection != null) dbConnection.Dispose();
+            if (sqlConnection != null) sqlConnection.Dispose();
+        }
+
         /// <summary>
         /// Each step empties its target table and refills it, so running this again replaces the
-        /// data rather than adding to it.
+        /// data rather than adding to it. A step that fails leaves its table as it was.
         /// </summary>
         public void import() {
             importAltnames();
@@ -65,38 +73,43 @@ namespace KLADR {
             paramList2.Remove(paramList2.Length - 1, 1);
             string insSql = string.Format("INSERT INTO kladr.{0} ({1}) VALUES ({2})", table, paramList2.ToString(), paramList1.ToString());
 
-            OleDbCommand oleDbSelectCommand = new OleDbCommand(delSql, dbConnection);
-            oleDbSelectCommand.CommandType = CommandType.Text;
-            OleDbDataReader oleDbReader = oleDbSelectCommand.ExecuteReader();
+            using (OleDbCommand oleDbSelectCommand = new OleDbCommand(delSql, dbConnection)) {
+                oleDbSelectCommand.CommandType = CommandType.Text;
+                // The table is emptied and refilled in one transaction, so a failed insert leaves
+                // the old rows in place.
+                using (OleDbDataReader oleDbReader = oleDbSelectCommand.ExecuteReader())
+                using (SqlTransaction transaction = sqlConnection.BeginTransaction())
+                using (SqlCommand sqlDelCommand = new SqlCommand(selSql, sqlConnection, transaction))
+                using (SqlCommand sqlCommand = new SqlCommand(insSql, sqlConnection, transaction)) {
+                    sqlDelCommand.CommandType = CommandType.Text;
+                    sqlDelCommand.ExecuteNonQuery();
 
-            SqlCommand sqlDelCommand = new SqlCommand(selSql, sqlConnection);
-            sqlDelCommand.CommandType = CommandType.Text;
-            sqlDelCommand.ExecuteNonQuery();
+                    sqlCommand.CommandType = CommandType.Text;
 
-            SqlCommand sqlCommand = new SqlCommand(insSql, sqlConnection);
-            sqlCommand.CommandType = CommandType.Text;
+                    Encoding cp866 = Encoding.GetEncoding(866);
+                    Encoding cp1251 = Encoding.GetEncoding(1251);
+                    Encoding Unicode = Encoding.Unicode;
 
-            Encoding cp866 = Encoding.GetEncoding(866);
-            Encoding cp1251 = Encoding.GetEncoding(1251);
-            Encoding Unicode = Encoding.Unicode;
-
-            // Every value is sent as a string, whatever the column type.
-            while (oleDbReader.Read()) {
-                sqlCommand.Parameters.Clear();
-                for (int i = 0; i < oleDbReader.FieldCount; i++) {
-                    commandText = oleDbReader[i].ToString();
-                    commandText2 = commandText;
-                    // The reader decodes DOS bytes as 1251. Encoding back to 1251 recovers those
-                    // bytes, which are then read as 866.
-                    byte[] bytes1251_to_866 = Encoding.Convert(cp866, Unicode, cp1251.GetBytes(commandText));
-                    char[] chars866_to_unicode = new char[Unicode.GetCharCount(bytes1251_to_866, 0, bytes1251_to_866.Length)];
-                    Unicode.GetChars(bytes1251_to_866, 0, bytes1251_to_866.Length, chars866_to_unicode, 0);
-                    commandText2 = new string(chars866_to_unicode);
-                    // The source column name must match an entry in the parameter list, or the
-                    // name will not match the INSERT.
-                    sqlCommand.Parameters.AddWithValue(string.Format("@{0}", oleDbReader.GetName(i)), commandText2);
+                    // Every value is sent as a string, whatever the column type.
+                    while (oleDbReader.Read()) {
+                        sqlCommand.Parameters.Clear();
+                        for (int i = 0; i < oleDbReader.FieldCount; i++) {
+                            commandText = oleDbReader[i].ToString();
+                            commandText2 = commandText;
+                            // The reader decodes DOS bytes as 1251. Encoding back to 1251 recovers those
+                            // bytes, which are then read as 866.
+                            byte[] bytes1251_to_866 = Encoding.Convert(cp866, Unicode, cp1251.GetBytes(commandText));
+                            char[] chars866_to_unicode = new char[Unicode.GetCharCount(bytes1251_to_866, 0, bytes1251_to_866.Length)];
+                            Unicode.GetChars(bytes1251_to_866, 0, bytes1251_to_866.Length, chars866_to_unicode, 0);
+                            commandText2 = new string(chars866_to_unicode);
+                            // The source column name must match an entry in the parameter list, or the
+                            // name will not match the INSERT.
+                            sqlCommand.Parameters.AddWithValue(string.Format("@{0}", oleDbReader.GetName(i)), commandText2);
+                        }
+                        sqlCommand.ExecuteNonQuery();
+                    }
+                    transaction.Commit();
                 }
-                sqlCommand.ExecuteNonQuery();
             }
         }
 

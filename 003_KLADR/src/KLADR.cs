@@ -277,9 +277,9 @@ namespace KLADR
             address = address.Trim().ToUpper();
 
             var fields = address.Split(',');
-            // Fields missing from a shorter line are not reset, so values from an earlier parse
-            // survive. For example, parsing "A,B" after a seven-field line keeps the old city,
-            // settlement, street, house and flat.
+            // Every field is reset first, so a shorter line keeps nothing of an earlier parse: the
+            // fields it lacks stay unset, as on a new object.
+            region = district = city = town = street = house = flat = null;
             int fieldsCount = fields.Count();
             if (fieldsCount > 0)
             {

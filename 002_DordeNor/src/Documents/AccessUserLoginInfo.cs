@@ -12,14 +12,11 @@ namespace DordeNor.Documents
 
 		public AccessUserLoginInfo()
 		{
-			// Any failure while connecting or creating is swallowed, leaving db possibly null.
-			try {
-				db = new MapTestLinqDataContext();
-				if (!db.DatabaseExists()) {
-					db.CreateDatabase();
-					return;
-				}
-			} catch (Exception) {
+			// A failure while connecting or creating is passed on to the caller.
+			db = new MapTestLinqDataContext();
+			if (!db.DatabaseExists()) {
+				db.CreateDatabase();
+				return;
 			}
 		}
 
