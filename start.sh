@@ -3,5 +3,5 @@
 set -eo pipefail
 cd "$(dirname "$0")"
 source stubs/start.sh
-dotnet build 002_DordeNor/DordeNor.csproj -nologo -v q 2>&1 | grep -E "error|Elapsed" || true
-exec mono 002_DordeNor/bin/Debug/net48/DordeNor.exe
+dotnet build DordeNor/DordeNor.csproj -nologo -v q 2>&1 | grep -E "error|Elapsed" || true
+exec mono DordeNor/bin/Debug/net48/DordeNor.exe

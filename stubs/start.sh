@@ -9,7 +9,7 @@ _stub_start() {
   (bash -c 'exec 3<>/dev/tcp/127.0.0.1/1433' 2>/dev/null) && return 0
   dotnet build -c Release -v q --nologo "$_stub_dir/SqlServerStub/SqlServerStub.csproj" >/tmp/sqlstub-build.log 2>&1 \
     || { cat /tmp/sqlstub-build.log; return 1; }
-  dotnet "$_stub_dir/SqlServerStub/bin/Release/net10.0/SqlServerStub.dll" DatabaseKLADR "$_stub_dir/../003_KLADR/sql/kladr.sql" || return 1
+  dotnet "$_stub_dir/SqlServerStub/bin/Release/net10.0/SqlServerStub.dll" DatabaseKLADR "$_stub_dir/../KLADR/sql/kladr.sql" || return 1
   (setsid dotnet "$_stub_dir/SqlServerStub/bin/Release/net10.0/SqlServerStub.dll" >>/tmp/sqlstub.log 2>&1 < /dev/null &)
   for _i in $(seq 100); do
     (bash -c 'exec 3<>/dev/tcp/127.0.0.1/1433' 2>/dev/null) && return 0

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// The KLADR library against the sample classifier (003_KLADR/sql/kladr.sql) through the SQL Server stand-in.
+/// The KLADR library against the sample classifier (KLADR/sql/kladr.sql) through the SQL Server stand-in.
 /// </summary>
 public class KladrTests
 {
