@@ -55,31 +55,30 @@ namespace KLADR {
         }
 
         private void importProc(string table, string parameters) {
-            string commandText, commandText2;
-            // This is the SELECT on the source; the next string is the DELETE on the target.
-            string delSql = string.Format("SELECT {0} FROM {1}", parameters, table);
-            string selSql = string.Format("DELETE FROM kladr.{0}", table);
+            string fieldText, convertedText;
+            string selSql = string.Format("SELECT {0} FROM {1}", parameters, table);
+            string delSql = string.Format("DELETE FROM kladr.{0}", table);
             string[] pars = parameters.Split(',');
-            StringBuilder paramList1 = new StringBuilder();
-            StringBuilder paramList2 = new StringBuilder();
+            StringBuilder valueList = new StringBuilder();
+            StringBuilder columnList = new StringBuilder();
             foreach (string par in pars) {
-                paramList1.Append(string.Format("@{0},", par.Trim()));
+                valueList.Append(string.Format("@{0},", par.Trim()));
                 // The brackets let column names such as index, which are reserved in T-SQL, be
                 // used.
-                paramList2.Append(string.Format("[{0}],", par.Trim()));
+                columnList.Append(string.Format("[{0}],", par.Trim()));
             }
             // Drops the trailing comma; for "a, b" this gives "@a,@b" and "[a],[b]".
-            paramList1.Remove(paramList1.Length - 1, 1);
-            paramList2.Remove(paramList2.Length - 1, 1);
-            string insSql = string.Format("INSERT INTO kladr.{0} ({1}) VALUES ({2})", table, paramList2.ToString(), paramList1.ToString());
+            valueList.Remove(valueList.Length - 1, 1);
+            columnList.Remove(columnList.Length - 1, 1);
+            string insSql = string.Format("INSERT INTO kladr.{0} ({1}) VALUES ({2})", table, columnList.ToString(), valueList.ToString());
 
-            using (OleDbCommand oleDbSelectCommand = new OleDbCommand(delSql, dbConnection)) {
+            using (OleDbCommand oleDbSelectCommand = new OleDbCommand(selSql, dbConnection)) {
                 oleDbSelectCommand.CommandType = CommandType.Text;
                 // The table is emptied and refilled in one transaction, so a failed insert leaves
                 // the old rows in place.
                 using (OleDbDataReader oleDbReader = oleDbSelectCommand.ExecuteReader())
                 using (SqlTransaction transaction = sqlConnection.BeginTransaction())
-                using (SqlCommand sqlDelCommand = new SqlCommand(selSql, sqlConnection, transaction))
+                using (SqlCommand sqlDelCommand = new SqlCommand(delSql, sqlConnection, transaction))
                 using (SqlCommand sqlCommand = new SqlCommand(insSql, sqlConnection, transaction)) {
                     sqlDelCommand.CommandType = CommandType.Text;
                     sqlDelCommand.ExecuteNonQuery();
@@ -94,17 +93,16 @@ namespace KLADR {
                     while (oleDbReader.Read()) {
                         sqlCommand.Parameters.Clear();
                         for (int i = 0; i < oleDbReader.FieldCount; i++) {
-                            commandText = oleDbReader[i].ToString();
-                            commandText2 = commandText;
+                            fieldText = oleDbReader[i].ToString();
                             // The reader decodes DOS bytes as 1251. Encoding back to 1251 recovers those
                             // bytes, which are then read as 866.
-                            byte[] bytes1251_to_866 = Encoding.Convert(cp866, Unicode, cp1251.GetBytes(commandText));
+                            byte[] bytes1251_to_866 = Encoding.Convert(cp866, Unicode, cp1251.GetBytes(fieldText));
                             char[] chars866_to_unicode = new char[Unicode.GetCharCount(bytes1251_to_866, 0, bytes1251_to_866.Length)];
                             Unicode.GetChars(bytes1251_to_866, 0, bytes1251_to_866.Length, chars866_to_unicode, 0);
-                            commandText2 = new string(chars866_to_unicode);
+                            convertedText = new string(chars866_to_unicode);
                             // The source column name must match an entry in the parameter list, or the
                             // name will not match the INSERT.
-                            sqlCommand.Parameters.AddWithValue(string.Format("@{0}", oleDbReader.GetName(i)), commandText2);
+                            sqlCommand.Parameters.AddWithValue(string.Format("@{0}", oleDbReader.GetName(i)), convertedText);
                         }
                         sqlCommand.ExecuteNonQuery();
                     }
