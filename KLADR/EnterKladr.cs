@@ -513,10 +513,10 @@ namespace KLADR
             string value = "";
             streetItemCode = "";
 
-            using (FormSelectStreet formSelectKladr = new FormSelectStreet())
+            using (FormSelectStreet formSelectStreet = new FormSelectStreet())
             {
-                formSelectKladr.SetText = Caption;
-                formSelectKladr.DataSource = ds;
+                formSelectStreet.SetText = Caption;
+                formSelectStreet.DataSource = ds;
 
                 // An empty result set shows a message instead of an empty dialog and returns "".
                 if (ds.street.Rows.Count == 0)
@@ -525,19 +525,17 @@ namespace KLADR
                     return value;
                 }
 
-                if (formSelectKladr.ShowDialog() == DialogResult.OK)
+                if (formSelectStreet.ShowDialog() == DialogResult.OK)
                 {
-                    if(formSelectKladr.IsChanged)
+                    if(formSelectStreet.IsChanged)
                     {
                         textBoxStreetSocr.Text = "";
-                        return formSelectKladr.StreetName;
+                        return formSelectStreet.StreetName;
                     }
-                    string addrStreetCode = formSelectKladr.StreetCode;
-                    
-                    streetItemCode = addrStreetCode.Substring(startPos, Length);
-                    value = formSelectKladr.StreetName;
+                    streetItemCode = formSelectStreet.StreetCode.Substring(startPos, Length);
+                    value = formSelectStreet.StreetName;
 
-                    textBoxStreetSocr.Text = formSelectKladr.StreetSocr;
+                    textBoxStreetSocr.Text = formSelectStreet.StreetSocr;
                 }
             }
             return value;

@@ -67,7 +67,7 @@ namespace KLADR {
             this.Controls.Add(this.buttonSave);
             this.Name = "FormEditAddress";
             this.Text = "Адрес";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FormEditAddress_Load);
             this.ResumeLayout(false);
         }
 

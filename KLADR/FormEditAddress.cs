@@ -35,7 +35,7 @@ namespace KLADR {
         }
 
 
-        private void Form1_Load(object sender, EventArgs e) {
+        private void FormEditAddress_Load(object sender, EventArgs e) {
 
         }
 

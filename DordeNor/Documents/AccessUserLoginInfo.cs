@@ -75,11 +75,11 @@ namespace DordeNor.Documents
 
 		public string GetDepartmentNameById (int id)
 		{
-			System.Linq.IQueryable<department> queryPersons;
-			queryPersons = from item_department in this.db.departments
+			System.Linq.IQueryable<department> queryDepartments;
+			queryDepartments = from item_department in this.db.departments
 			where item_department.id_department == id
 			select item_department;
-			return queryPersons.Select(item_department => item_department.name).FirstOrDefault();
+			return queryDepartments.Select(item_department => item_department.name).FirstOrDefault();
 		}
 	}
 }

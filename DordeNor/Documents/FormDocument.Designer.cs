@@ -1020,7 +1020,7 @@ namespace DordeNor.Documents {
             // 
             // backgroundWorkerTransferDocument
             // 
-            this.backgroundWorkerTransferDocument.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorkerTransferDocument.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerTransferDocument_DoWork);
             // 
             // backgroundWorkerRefreshDocument
             // 
@@ -1063,7 +1063,7 @@ namespace DordeNor.Documents {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Документы";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FormDocuments);
+            this.Load += new System.EventHandler(this.FormDocument_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);

@@ -379,7 +379,7 @@ namespace DordeNor.Documents
         /// </summary>
         /// <param name="sender">Отправитель сообщения</param>
         /// <param name="e">Аргументы сообщения</param>
-        private void FormDocuments(object sender, EventArgs e)
+        private void FormDocument_Load(object sender, EventArgs e)
         {
             InitData();
             modified = false;
@@ -534,7 +534,7 @@ namespace DordeNor.Documents
             TransferDocument();
         }
 
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void backgroundWorkerTransferDocument_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
             BackTransferDocument(worker, e);
@@ -656,9 +656,9 @@ namespace DordeNor.Documents
             BackgroundInitData(true);
         }
 
-        private void BackgroundInitData(bool p)
+        private void BackgroundInitData(bool withFilter)
         {
-            if (srch_frm == null || !p)
+            if (srch_frm == null || !withFilter)
             {
                 BackgroundInitData();
                 return;
@@ -731,8 +731,8 @@ namespace DordeNor.Documents
         /// <param name="e">Аргументы сообщения</param>
         private void отчToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormReportAddedDocumentsByPeriod fmb = new FormReportAddedDocumentsByPeriod(id_user_login);
-            fmb.Show();
+            FormReportAddedDocumentsByPeriod form = new FormReportAddedDocumentsByPeriod(id_user_login);
+            form.Show();
         }
         /// <summary>
         /// Отчет по количеству документов в обработке
@@ -744,8 +744,8 @@ namespace DordeNor.Documents
             try
             {
 
-                FormReportDocumentCountByPerson mlc = new FormReportDocumentCountByPerson(id_user_login);
-                mlc.Show();
+                FormReportDocumentCountByPerson form = new FormReportDocumentCountByPerson(id_user_login);
+                form.Show();
             }
             catch (Exception)
             {
