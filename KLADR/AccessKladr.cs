@@ -85,10 +85,7 @@ namespace KLADR
         /// </summary>
         public addressItem FindRegionAddress(string regionName)
         {
-            kladrDataSet regionDs = FindRegion(regionName);
-            addressItem result = FindAddressTemplate(regionDs);
-
-            return result;
+            return FindAddressTemplate(FindRegion(regionName));
         }
 
         private kladrDataSet FindDistrict(string regionCode, string districtName)
@@ -114,10 +111,7 @@ namespace KLADR
 
         public addressItem FindDistrictAddress(string regionCode, string districtName)
         {
-            kladrDataSet districtDs = FindDistrict(regionCode, districtName);
-            addressItem result = FindAddressTemplate(districtDs);
-
-            return result;
+            return FindAddressTemplate(FindDistrict(regionCode, districtName));
         }
 
         private kladrDataSet FindTown(string regionCode, string districtCode, string townName)
@@ -143,10 +137,7 @@ namespace KLADR
 
         public addressItem FindTownAddress(string regionCode, string districtCode, string townName)
         {
-            kladrDataSet townDs = FindTown(regionCode, districtCode, townName);
-            addressItem result = FindAddressTemplate(townDs);
-
-            return result;
+            return FindAddressTemplate(FindTown(regionCode, districtCode, townName));
         }
 
         private kladrDataSet FindCity(string regionCode, string districtCode, string cityName)
@@ -171,10 +162,7 @@ namespace KLADR
 
         public addressItem FindCityAddress(string regionCode, string districtCode, string cityName)
         {
-            kladrDataSet cityDs = FindCity(regionCode, districtCode, cityName);
-            addressItem result = FindAddressTemplate(cityDs);
-
-            return result;
+            return FindAddressTemplate(FindCity(regionCode, districtCode, cityName));
         }
 
         /// <summary>
@@ -367,10 +355,7 @@ namespace KLADR
 
         public addressItem FindStreetAddress(string kladrCode, string streetName, string socr)
         {
-            kladrDataSet streetDs = FindStreet(kladrCode, streetName, socr);
-            addressItem result = FindAddressTemplate(streetDs);
-
-            return result;
+            return FindAddressTemplate(FindStreet(kladrCode, streetName, socr));
         }
 
         /// <summary>
@@ -379,10 +364,7 @@ namespace KLADR
         /// </summary>
         public addressItem FindStreetAddress(string kladrCode, string streetName)
         {
-            kladrDataSet streetDs = FindStreet(kladrCode, streetName);
-            addressItem result = FindAddressTemplate(streetDs);
-
-            return result;
+            return FindAddressTemplate(FindStreet(kladrCode, streetName));
         }
     }
 }

@@ -101,17 +101,15 @@ namespace KLADR
 
             set
             {
-                string s = value;
-
-                if (string.IsNullOrEmpty(s)) return;
+                if (string.IsNullOrEmpty(value)) return;
                 // Anything other than exactly 11 characters is ignored. Its layout must match the
                 // getter: 2+3+3+3.
-                if (s.Length != 11) return;
+                if (value.Length != 11) return;
 
-                regionCode = s.Substring(0, 2);
-                districtCode = s.Substring(2, 3);
-                cityCode = s.Substring(5, 3);
-                townCode = s.Substring(8, 3);
+                regionCode = value.Substring(0, 2);
+                districtCode = value.Substring(2, 3);
+                cityCode = value.Substring(5, 3);
+                townCode = value.Substring(8, 3);
             }
         }
 
@@ -385,8 +383,7 @@ namespace KLADR
             int when = src.LastIndexOf(' ');
             if (when == -1) return "";
 
-            string s = src.Substring(when + 1, len - when - 1 );
-            return s;
+            return src.Substring(when + 1, len - when - 1 );
         }
 
         /// <summary>
@@ -399,8 +396,7 @@ namespace KLADR
             int when = src.LastIndexOf(' ');
             if (when == -1) return src;
 
-            string s = src.Substring(0, when);
-            return s;
+            return src.Substring(0, when);
         }
 
         string DropSpaces(string src)

@@ -139,8 +139,7 @@ namespace KLADR
                 }
 
                 defaultKladrCode = value;
-                var k = value;
-                if (string.IsNullOrEmpty(k))
+                if (string.IsNullOrEmpty(value))
                 {
                     return;
                 }
@@ -149,15 +148,15 @@ namespace KLADR
                 // "12345678901" gives region "12", district "345", city "678" and settlement
                 // "901". Any other length keeps the code in defaultKladrCode but leaves the
                 // default names and codes unchanged.
-                if (k.Length != 11)
+                if (value.Length != 11)
                 {
                     return;
                 }
 
-                regionCode = k.Substring(0,2);
-                districtCode = k.Substring(2,3);
-                cityCode = k.Substring(5,3);
-                townCode = k.Substring(8, 3);
+                regionCode = value.Substring(0,2);
+                districtCode = value.Substring(2,3);
+                cityCode = value.Substring(5,3);
+                townCode = value.Substring(8, 3);
 
                 var regionBaseItem = accessKladr.GetRegionByCodeAddress(regionCode);
                 // The name and its abbreviation are joined with a space and trimmed, so an empty

@@ -29,44 +29,38 @@ namespace DordeNor.Documents
 
 		public IEnumerable<person> getListPersonsDepartment (int id_department, DateTime actual_date)
 		{
-			System.Linq.IQueryable<System.Linq.IGrouping<int, person_department>> queryPrs;
 			// Moving the time to 23:59:59 makes the date inclusive, so assignments made at any
 			// time that day count; a date of 2024-03-05 14:00 becomes 2024-03-05 23:59:59.
 			actual_date = new DateTime(actual_date.Year, actual_date.Month, actual_date.Day, 23, 59, 59);
-			queryPrs = from p_d_item in db.person_departments
+			var queryPrs = from p_d_item in db.person_departments
 			where p_d_item.date <= actual_date
 			group p_d_item by p_d_item.id_person;
 			var queryPersons = from itemGroup in queryPrs
 			select new { id_person = itemGroup.Key, last_date = itemGroup.Max(o => o.date) };
-			System.Linq.IQueryable<person_department> queryPerson_departmens;
-			queryPerson_departmens = from o in db.person_departments
+			var queryPerson_departmens = from o in db.person_departments
 			where o.id_department == id_department
 			select o;
-			System.Linq.IQueryable<int> selPersonsInDepartment;
 			// A person is kept only when their latest assignment up to the date is in this
 			// department; someone who later moved elsewhere drops out. Two rows sharing that
 			// latest date can yield the person twice.
-			selPersonsInDepartment = from a in queryPerson_departmens
+			var selPersonsInDepartment = from a in queryPerson_departmens
 			from b in 
 				queryPersons
 			where 
 				(a.id_person == b.id_person)
 				 && (a.date == b.last_date)
 			select a.id_person;
-			IEnumerable<person> persons;
-			persons = from a in db.persons
+			return from a in db.persons
 			from sel in 
 				selPersonsInDepartment
 			where a.id_person == sel
 			orderby a.name
 			select a;
-			return persons;
 		}
 
 		public string GetUserNameById (int id)
 		{
-			System.Linq.IQueryable<person> queryPersons;
-			queryPersons = from item_person in this.db.persons
+			var queryPersons = from item_person in this.db.persons
 			where item_person.id_person == id
 			select item_person;
 			// Returns null when no person has this id.
@@ -75,8 +69,7 @@ namespace DordeNor.Documents
 
 		public string GetDepartmentNameById (int id)
 		{
-			System.Linq.IQueryable<department> queryDepartments;
-			queryDepartments = from item_department in this.db.departments
+			var queryDepartments = from item_department in this.db.departments
 			where item_department.id_department == id
 			select item_department;
 			return queryDepartments.Select(item_department => item_department.name).FirstOrDefault();

@@ -148,27 +148,19 @@ namespace DordeNor.Documents
 
         public static IEnumerable<document> getParentDocuments(MapTestLinqDataContext db, document currentDocument)
         {
-            IEnumerable<document> result = null;
-
-            result = from item in db.document.OrderBy(item => item.date)
-                     from lnk in db.parentDocumentLink
-                     where ((item.id_document == lnk.id_parent_document) & (lnk.id_child_document == currentDocument.id_document))
-                     select item;
-
-            return result;
+            return from item in db.document.OrderBy(item => item.date)
+                   from lnk in db.parentDocumentLink
+                   where ((item.id_document == lnk.id_parent_document) & (lnk.id_child_document == currentDocument.id_document))
+                   select item;
         }
 
 
         public static IEnumerable<document> getChildDocuments(MapTestLinqDataContext db, document currentDocument)
         {
-            IEnumerable<document> result = null;
-
-            result = from item in db.document.OrderBy(item => item.date)
-                     from lnk in db.parentDocumentLink
-                     where ((item.id_document == lnk.id_child_document) & (lnk.id_parent_document == currentDocument.id_document))
-                     select item;
-
-            return result;
+            return from item in db.document.OrderBy(item => item.date)
+                   from lnk in db.parentDocumentLink
+                   where ((item.id_document == lnk.id_child_document) & (lnk.id_parent_document == currentDocument.id_document))
+                   select item;
         }
 
 

@@ -59,7 +59,6 @@ namespace DordeNor.Documents
                 return;
 
             bool bSet = false;
-            int count = directionList.Count;
             foreach(Direction item in directionList)
             {
                 if(item.doc == doc)
@@ -81,7 +80,6 @@ namespace DordeNor.Documents
                 return;
 
             bool bSet = false;
-            int count = directionList.Count;
             foreach(Direction item in directionList)
             {
                 if(item.doc == doc)
@@ -423,8 +421,6 @@ namespace DordeNor.Documents
             if(iteration_count > deepRecurseInterrupt)
                 return;
 
-            document tmp_doc = doc;
-
             IEnumerable<document> childs = ClassWorkWithDB.getChildDocuments(db, doc);
             IEnumerable<document> parents = ClassWorkWithDB.getParentDocuments(db, doc);
             if(parents.Count() != 0)
@@ -435,19 +431,19 @@ namespace DordeNor.Documents
                     {
                         setTopDirection(parent);
                         AddDocument(parent, false);
-                        AddParent(parent, tmp_doc, bFirst);
+                        AddParent(parent, doc, bFirst);
                     }
                 }
             }
             else
-                AddParent(null, tmp_doc, bFirst);
+                AddParent(null, doc, bFirst);
 
             foreach(document child in childs)
             {
                 if(!isDownDirection(child))
                 {
                     setDownDirection(child);
-                    AddParent(tmp_doc, child, false);
+                    AddParent(doc, child, false);
                     AddDocument(child, false);
                 }
             }
